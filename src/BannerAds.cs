@@ -14,6 +14,7 @@ public class BannerAds : MonoBehaviour
         else
         {
             Destroy(gameObject);
+            return;
         }
         LoadBanner();
     }
@@ -50,6 +51,9 @@ public class BannerAds : MonoBehaviour
     /// </summary>
     void OnDisable()
     {
-        AdmobAd.Instance().DestroyBannerAd();
+        if (Instance == this)
+        {
+            AdmobAd.Instance().DestroyBannerAd();
+        }
     }
 }

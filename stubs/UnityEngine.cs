@@ -11,7 +11,6 @@ namespace UnityEngine
 
         public static void Destroy(GameObject obj) { }
 
-        // Calls the named method, private ones too, as Unity calls Start and OnDisable.
         public void SendMessage(string methodName) =>
             GetType().GetMethod(methodName, BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic).Invoke(this, null);
     }
